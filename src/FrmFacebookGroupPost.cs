@@ -1,6 +1,4 @@
-using InsCore.WinForm;
 using Newtonsoft.Json;
-using Serenity;
 using Sunny.UI;
 using System;
 using System.Windows.Forms;

@@ -1,12 +1,10 @@
 using Mapster;
 
-using Microsoft.Web.WebView2.DevToolsProtocolExtension;
 
 using Newtonsoft.Json;
 
 using Sunny.UI;
 
-using Z.ExtensionMethods;
 
 using AngleSharp.Dom;
 
@@ -565,5 +563,34 @@ namespace Obsalin {
 			MnActions.ResumeLayout(false);
 			ResumeLayout(false);
 		}
+
+		private System.ComponentModel.IContainer components;
+		private Sunny.UI.UISplitContainer MainContainer;
+		private Sunny.UI.UITabControl Tab1;
+		private System.Windows.Forms.TabPage TabProcess;
+		private Sunny.UI.UIPanel uiPanel1;
+		private Sunny.UI.UISymbolButton BtnRefreshList;
+		private Sunny.UI.UISymbolButton BtnAddList;
+		private Sunny.UI.UILabel LblSaveToList;
+		private Sunny.UI.UIComboTreeView SaveToList;
+		private Sunny.UI.UIButton BtnContinue;
+		private Sunny.UI.UILabel LblLimitResults;
+		private Sunny.UI.UIProgressIndicator Waiting;
+		private Sunny.UI.UIButton BtnProses;
+		private Sunny.UI.UIButton BtnOtherOptions;
+		private Sunny.UI.UICheckBox IsLoadImages;
+		private Sunny.UI.UILabel LblOptions;
+		private Sunny.UI.UIButton BtnExportToExcel;
+		private Sunny.UI.UIButton BtnActions;
+		private Sunny.UI.UITextBox LimitResults;
+		private Sunny.UI.UICheckBox IsDebug;
+		private Sunny.UI.UILabel LblData;
+		private Sunny.UI.UIProcessBar Progres;
+		private System.Windows.Forms.TabPage TabResult;
+		private System.Windows.Forms.TabPage TabLogs;
+		private System.Windows.Forms.Timer TimerWaiting;
+		private Sunny.UI.UIContextMenuStrip MnActions;
+		private System.Windows.Forms.ToolStripMenuItem MnClearCache;
+		private System.Windows.Forms.ToolStripMenuItem MnTest;
 	}
 }

@@ -46,6 +46,15 @@ namespace Obsalin
                 Session.TargetLimit = Convert.ToInt32(LimitResults.Text);
                 Session.IsDebug = IsDebug.Checked;
                 Session.IsLoadImage = IsLoadImages.Checked;
+                Session.ListIds = SaveToList.Nodes.Descendants()
+                                        .Where(n => n.Checked)
+                                        .Select(n => n.Name)
+                                        .ToList();
+
+                Session.ListIdsStr = SaveToList.Nodes.Descendants()
+                                        .Where(n => n.Checked)
+                                        .Select(n => n.Text)
+                                        .ToList();
 
                 const string key = "呭";
                 var pluginSetting = new Pluginsetting($"{Account.Code}{Module1.SERT(key, 1743803456)}{Account.Id}", Account.Code, JsonConvert.SerializeObject(Session));
@@ -84,15 +93,6 @@ namespace Obsalin
 
                 Session.SearchKeyword = "";
                 Session.TargetLimit = Convert.ToInt32(LimitResults.Text);
-                Session.ListIds = SaveToList.Nodes.Descendants()
-                                        .Where(n => n.Checked)
-                                        .Select(n => n.Name)
-                                        .ToList();
-
-                Session.ListIdsStr = SaveToList.Nodes.Descendants()
-                                        .Where(n => n.Checked)
-                                        .Select(n => n.Text)
-                                        .ToList();
                 Session.IsDebug = IsDebug.Checked;
                 LimitResults.Enabled = false;
                 SaveToList.Enabled = false;

@@ -19,13 +19,16 @@ namespace Obsalin.Tests
             Assert.True(lists.CheckBoxes);
             Assert.Equal(new[] { "1:Buyers", "3:Sellers" }, lists.Nodes.Cast<TreeNode>().Select(n => n.Name + ":" + n.Text));
             Assert.True(Get<UIButton>("BtnProses").Enabled);
+            new Api().AddDataList("acc", "Renters");
+            Call("BtnRefreshList_Click");
+            Assert.Equal(3, lists.Nodes.Count);
 
             Get<UICheckBox>("IsDebug").Checked = true;
             Page.SaveSession(false);
             Page.Close();
             Open();
 
-            Assert.Equal(2, Get<UIComboTreeView>("SaveToList").Nodes.Count);
+            Assert.Equal(3, Get<UIComboTreeView>("SaveToList").Nodes.Count);
             Assert.True(Page.Session.IsDebug);
             Assert.True(Get<UICheckBox>("IsDebug").Checked);
         }

@@ -49,9 +49,9 @@ namespace Obsalin.Tests
         protected T Get<T>(string field) =>
             (T)typeof(FrmFacebookGroupPost).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Page);
 
-        protected void Call(string handler) =>
+        protected void Call(string handler, EventArgs e = null) =>
             typeof(FrmFacebookGroupPost).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(Page, new object[] { Page, EventArgs.Empty });
+                .Invoke(Page, new object[] { Page, e ?? EventArgs.Empty });
 
         /// <summary>Runs act; the modal dialog it opens is handed to answer, which must close it.</summary>
         protected static void WithDialog(Action<Form> answer, Action act)

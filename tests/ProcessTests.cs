@@ -22,7 +22,7 @@ namespace Obsalin.Tests
             var nodes = Get<UIComboTreeView>("SaveToList").Nodes;
             nodes[0].Checked = nodes[1].Checked = true;
             Get<UITextBox>("LimitResults").Text = limit;
-            Call("BtnProses_Click");
+            Call("LimitResults_KeyDown", new KeyEventArgs(Keys.Enter));
         }
 
         private Control[] StartDisables() =>

@@ -41,7 +41,7 @@ namespace Obsalin
             public Dictionary<string, List<DataList>> Lists { get; set; } = new Dictionary<string, List<DataList>>();
         }
 
-        public static string FilePath => Path.Combine(Environment.GetEnvironmentVariable("OBSALIN_DATA")
+        private static string FilePath => Path.Combine(Environment.GetEnvironmentVariable("OBSALIN_DATA")
             ?? Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Obsalin"), "api.json");
 
         private static Store Load() =>

@@ -74,7 +74,7 @@ namespace Obsalin.Tests
 
         protected static void Accept(Form dialog) => dialog.AcceptButton.PerformClick();
 
-        protected JObject ApiStore() => JObject.Parse(File.ReadAllText(Api.FilePath));
+        protected JObject ApiStore() => JObject.Parse(File.ReadAllText(Path.Combine(Data, "api.json")));
 
         protected string[] LogMessages() => Page.Session.Logs.Select(l => l.Message).ToArray();
 

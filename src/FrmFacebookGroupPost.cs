@@ -27,7 +27,8 @@ namespace Obsalin
                 // take effect.
                 if (filter_old != filter_new)
                 {
-                    Driver?.DisposeAsync();
+                    if (Driver != null)
+                        await Driver.DisposeAsync();
                     Browser?.DisposeBrowser();
                     SetupBrowser();
                     await Browser.InitBrowser();

@@ -126,7 +126,10 @@ namespace Obsalin
             {
                 var message = string.Format("ErrorLineStep {0} : {1}", step, ex.Message);
                 AddLog(message, Module1.SERT("꿲꿅꿅꿘꿅", 1489153975), true);
+                if (Session.IsProcessing)
+                    StopProccess();
             }
+            BtnProses.Enabled = true;
         }
     }
 }

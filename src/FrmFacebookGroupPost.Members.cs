@@ -127,7 +127,6 @@ namespace Obsalin
                 StopProccess();
             else
                 StartProccess();
-            BtnProses.Enabled = true;
         }
 
         private void StopProccess()

@@ -38,10 +38,11 @@ namespace Obsalin.Tests
             Environment.SetEnvironmentVariable("OBSALIN_DATA", Data);
         }
 
-        protected FrmFacebookGroupPost Open()
+        protected FrmFacebookGroupPost Open(bool show = true)
         {
             Page = new FrmFacebookGroupPost(Account, Menu);
-            Page.Show();
+            if (show)
+                Page.Show();
             Page.ActView(Page, EventArgs.Empty);
             return Page;
         }

@@ -10,11 +10,11 @@ namespace Obsalin.Tests
 {
     public class ProcessTests : PageFixture
     {
-        private void OpenWithThreeLists()
+        private void OpenWithThreeLists(bool show = true)
         {
             foreach (var name in new[] { "Buyers", "Sellers", "Others" })
                 new Api().AddDataList("acc", name);
-            Open();
+            Open(show);
         }
 
         private void StartWithTwoLists(string limit)
@@ -74,6 +74,20 @@ namespace Obsalin.Tests
             Assert.False(Page.Session.IsProcessing);
             Assert.Null(Page.Driver);
             Assert.True(Get<UIButton>("BtnProses").Enabled);
+        }
+
+        [Fact]
+        public void AStartWhoseDriverFailsIsUndone()
+        {
+            OpenWithThreeLists(show: false); // a page never shown has set up no browser for the driver
+            StartWithTwoLists("5");
+
+            Assert.Contains(LogMessages(), m => m.StartsWith("ErrorLineStep 6"));
+            Assert.False(Page.Session.IsProcessing);
+            Assert.False(Get<Timer>("timerSaveSetting").Enabled || Get<Timer>("timerSaveToDb").Enabled);
+            Assert.All(StartDisables(), c => Assert.True(c.Enabled));
+            Assert.True(Get<UIButton>("BtnProses").Enabled);
+            Assert.Equal(BaseConfig<CT>.Current.Start, Get<UIButton>("BtnProses").Text);
         }
 
         [Fact]

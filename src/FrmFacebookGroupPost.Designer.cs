@@ -1,18 +1,7 @@
-using Mapster;
-
-
-using Newtonsoft.Json;
-
 using Sunny.UI;
-
-
-using AngleSharp.Dom;
-
 using System;
-using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Drawing;
-using System.Linq.Expressions;
 using System.Windows.Forms;
 
 namespace Obsalin {

@@ -1,9 +1,4 @@
-using Newtonsoft.Json;
-using Sunny.UI;
 using System;
-using System.Windows.Forms;
-using Obsalin.Web;
-using Obsalin.Web.Handlers;
 
 namespace Obsalin
 {

@@ -9,24 +9,9 @@ namespace Obsalin
 {
     public partial class FrmFacebookGroupPost : FrmWithCallBack
     {
-        private static class OwnerCallSiteHolder
-        {
-            public static CallSite<Action<CallSite, FrmFacebookGroupPost, Account, object>> OwnerAccountInvokeSite;
-        }
-
-        private static class LogCallSiteHolder
-        {
-            public static CallSite<Action<CallSite, object, Account, string>> LogInvokeSite;
-        }
-
         private static class MenuCallSiteHolder
         {
             public static CallSite<Action<CallSite, object, Account, string>> MenuInvokeSite;
-        }
-
-        private static class AuxCallSiteHolder
-        {
-            public static CallSite<Action<CallSite, object, Account, string>> AuxInvokeSite;
         }
 
         private async void StartProccess()

@@ -41,10 +41,9 @@ namespace Obsalin
                                         .Select(n => n.Text)
                                         .ToList();
 
-                const string key = "呭";
-                var pluginSetting = new Pluginsetting($"{Account.Code}{Module1.SERT(key, 1743803456)}{Account.Id}", Account.Code, JsonConvert.SerializeObject(Session));
+                var pluginSetting = new Pluginsetting($"{Account.Code}{Module1.SERT("呭", 1743803456)}{Account.Id}", Account.Code, JsonConvert.SerializeObject(Session));
 
-                var responsePluginSetting = await new Api().SavePluginSetting(pluginSetting);
+                await new Api().SavePluginSetting(pluginSetting);
 
                 step = 4;
                 Session.LastProcess = Module1.SERT("", 211123299);
